@@ -1,0 +1,105 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace ProtoCmd
+{
+
+    /// <summary>
+    /// Request message with command code 4 and sub-code 101. Its fields match
+    /// c_sLevelUpStarsPropertyCmd, and only the sub-code differs.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"c_sLevelUpFuWenPropertyCmd")]
+    public class c_sLevelUpFuWenPropertyCmd : global::ProtoBuf.IExtensible, BaseCmd
+    {
+        public c_sLevelUpFuWenPropertyCmd() {}
+        
+        /// <summary>
+        /// These constants must match the initial values of byCmd and byParam, which are 4 and 101.
+        /// </summary>
+        public const byte TYPE = 4;
+
+        public const byte SUBTYPE = 101;
+
+        private uint _dwTimestamp;
+
+        /// <summary>
+        /// These accessors share backing fields with byCmd, byParam and dwTimestamp.
+        /// </summary>
+        public uint cmdVal
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+        public uint paramVal
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+
+        public uint timestampVal
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+
+        /// <summary>
+        /// Equal to its DefaultValue, so it is omitted from the wire. The reader assumes 4.
+        /// </summary>
+        private uint _byCmd = (uint)4;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(4L)]
+        public uint byCmd
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+
+        /// <summary>
+        /// Sub-code 101 must stay in step with SUBTYPE and the DefaultValue attribute.
+        /// </summary>
+        private uint _byParam = (uint)101;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(101L)]
+        public uint byParam
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint dwTimestamp
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+
+        private uint _qwThisID;
+        /// <summary>
+        /// A zero qwThisID is the default and is not serialized.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"qwThisID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint qwThisID
+        {
+            get { return _qwThisID; }
+            set { _qwThisID = value; }
+        }
+      
+        private uint _pos;
+        /// <summary>
+        /// A pos of 0 is omitted, so it is indistinguishable from an unset pos on the wire.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint pos
+        {
+            get { return _pos; }
+            set { _pos = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006
