@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using sw.util;
 using Tools;
 using System;
+using LitJson;
 /// <summary>
 /// 注入一些代码里需要的启动参数，使用这个脚本是为了能让启动器读取测试配置文件
 /// </summary>
@@ -219,13 +220,13 @@ namespace sw.ui.view
         {
             String sPath = FileUtilNew.GetPersisitPath() + "/config/Ver.txt";
 
-            // When Ver.txt is missing, the app version name is written to it, but
-            // AppConfig.localVer is left as it was. Only an existing file sets localVer, and its
-            // text is used untrimmed.
+            // When Ver.txt is missing, the app version name is written to it and set as
+            // AppConfig.localVer. An existing file's text is used untrimmed.
             if (!FileManager.IsFileExists(sPath))
             {
                 string sVersion = Loader.GetAppVersionName();
                 FileManager.SaveFile(sPath, sVersion, false);//写入新的本地版本号         
+                AppConfig.localVer = sVersion;
             }
             else
             {
@@ -240,7 +241,7 @@ namespace sw.ui.view
         public void ResetAllConfig()
         {
             // Order: URL files, then the config file (created if missing), then the version.
-            // Unlike LoadLocalVer, ReSetLocalVer sets localVer in both branches.
+            // Like LoadLocalVer, ReSetLocalVer sets localVer in both branches.
             CreateUrlOutside();
             ReadConfigOutside();
             ReSetLocalVer();

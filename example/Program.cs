@@ -1,0 +1,76 @@
+// Plays the engine's part: creates the GameObjects, calls Start and Update as the engine does,
+// and runs each job of the code in src/.
+// Usage: dotnet run --project example -- [persistentDataPath] [prayType]
+using System;
+using System.IO;
+using System.Reflection;
+using ProtoBuf;
+using ProtoCmd;
+using sw.ui.view;
+using UnityEngine;
+
+public class Program
+{
+    public static void Main(string[] args)
+    {
+        string persistentPath = args.Length > 0 ? args[0] : Path.Combine(Directory.GetCurrentDirectory(), "persistent");
+        uint prayType = args.Length > 1 ? uint.Parse(args[1]) : 3u;
+
+        Startup(persistentPath);
+        Protocol(prayType);
+    }
+
+    private static void Startup(string persistentPath)
+    {
+        Console.WriteLine("== 1. Startup: InitConfig.Start");
+        Application.persistentDataPath = persistentPath;
+        GameObject launcher = new GameObject("launcher");
+        Loader loader = launcher.AddComponent<Loader>();
+        InitConfig initConfig = launcher.AddComponent<InitConfig>();
+        launcher.SendMessage("Start");
+
+        Console.WriteLine("AppConfig (" + persistentPath + "/config/AppConfig.txt):");
+        foreach (FieldInfo field in typeof(AppConfig).GetFields())
+        {
+            Console.WriteLine("  " + field.Name + " = " + field.GetValue(null));
+        }
+        Console.WriteLine("localVer: " + AppConfig.localVer);
+        Console.WriteLine("SDK received: " + BralezaHome.instance.lastExtData);
+        Console.WriteLine("system memory: " + InitConfig.systemMemorySize + " MB");
+        Console.WriteLine("Loader started: " + loader.started);
+        Console.WriteLine("translate 检查更新: " + initConfig.GetVersonTranslate("检查更新"));
+    }
+
+    private static void Protocol(uint prayType)
+    {
+        Console.WriteLine("== 2. Game protocol: c_PrayOpt and s_PrayOpt through protobuf-net");
+        c_PrayOpt request = new c_PrayOpt();
+        request.prayType = prayType;
+        byte[] bytes = Encode(request);
+        Console.WriteLine("c_PrayOpt bytes: " + BitConverter.ToString(bytes));
+        c_PrayOpt decodedRequest = Serializer.Deserialize<c_PrayOpt>(new MemoryStream(bytes));
+        Console.WriteLine("decoded prayType: " + decodedRequest.prayType);
+
+        s_PrayOpt reply = new s_PrayOpt();
+        reply.result = 1;
+        reply.data = new stPrayData();
+        reply.moneyId = 2;
+        reply.moneyCount = 500;
+        reply.exp = 1200;
+        reply.dwTimestamp = 1700000000;
+        bytes = Encode(reply);
+        Console.WriteLine("s_PrayOpt bytes: " + BitConverter.ToString(bytes));
+        s_PrayOpt decodedReply = Serializer.Deserialize<s_PrayOpt>(new MemoryStream(bytes));
+        Console.WriteLine("decoded result " + decodedReply.result + ", data " + (decodedReply.data != null ? "present" : "null")
+            + ", moneyId " + decodedReply.moneyId + ", moneyCount " + decodedReply.moneyCount + ", exp " + decodedReply.exp);
+        BaseCmd header = decodedReply;
+        Console.WriteLine("header: cmd " + header.cmdVal + ", param " + header.paramVal + ", timestamp " + header.timestampVal);
+    }
+
+    private static byte[] Encode(object message)
+    {
+        MemoryStream stream = new MemoryStream();
+        Serializer.Serialize(stream, message);
+        return stream.ToArray();
+    }
+}
