@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using ProtoBuf;
 using ProtoCmd;
+using sw.ui.ctrl;
 using sw.ui.view;
 using UnityEngine;
 
@@ -18,6 +19,7 @@ public class Program
 
         Startup(persistentPath);
         Protocol(prayType);
+        LuaDialog();
     }
 
     private static void Startup(string persistentPath)
@@ -65,6 +67,31 @@ public class Program
             + ", moneyId " + decodedReply.moneyId + ", moneyCount " + decodedReply.moneyCount + ", exp " + decodedReply.exp);
         BaseCmd header = decodedReply;
         Console.WriteLine("header: cmd " + header.cmdVal + ", param " + header.paramVal + ", timestamp " + header.timestampVal);
+    }
+
+    private static void LuaDialog()
+    {
+        Console.WriteLine("== 3. Lua-driven UI: LuaUICtrl through IUIController");
+        IUIController bag = new LuaUICtrl("bag.Bag");
+        bag.Show(new ShowDialogData("20 items"));
+        Console.WriteLine("GetDilogName: " + bag.GetDilogName());
+        bag.Cloaking(true);
+        Console.WriteLine("after Cloaking(true) active: " + bag.win.GetNowPanel().activeSelf);
+        bag.Cloaking(false);
+        Console.WriteLine("after Cloaking(false) active: " + bag.win.GetNowPanel().activeSelf);
+        bag.OnHideCallback = ctrl => Console.WriteLine("C# OnHideCallback for " + ctrl.GetDilogName());
+        Console.WriteLine("Hide, callbacks in the order they run:");
+        bag.Hide();
+        Console.WriteLine("after Hide active: " + bag.win.GetNowPanel().activeSelf);
+
+        try
+        {
+            new LuaUICtrl("Shop").Show(new ShowDialogData());
+        }
+        catch (LevelLimitException e)
+        {
+            Console.WriteLine("Shop: " + e.GetType().FullName + ": " + e.Message);
+        }
     }
 
     private static byte[] Encode(object message)

@@ -37,9 +37,16 @@ namespace UnityEngine
     {
         private readonly List<Component> components = new List<Component>();
 
+        public bool activeSelf { get; private set; } = true;
+
         public GameObject(string name)
         {
             this.name = name;
+        }
+
+        public void SetActive(bool value)
+        {
+            activeSelf = value;
         }
 
         public T AddComponent<T>() where T : Component, new()
@@ -85,6 +92,20 @@ namespace UnityEngine
                     }
                 }
             }
+        }
+    }
+
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
         }
     }
 

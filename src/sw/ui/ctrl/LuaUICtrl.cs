@@ -1,8 +1,6 @@
 using System;
-using LuaInterface;
 using LuaFramework;
 using UnityEngine;
-using UnityEngine.UI;
 using sw.ui.view;
 
 namespace sw.ui.ctrl
@@ -57,8 +55,8 @@ namespace sw.ui.ctrl
             }
 
             _data = data;
-            // The window is built once and reused. Later Show calls update _data, but not
-            // luaWin.showData.
+            // The window is built once and reused. Every Show updates _data and the window's
+            // showData.
             if (luaWin == null)
             {
                 object[] names = LuaUtil.CallMethod(uiCtrlCls, "GetPanelName");
@@ -89,8 +87,8 @@ namespace sw.ui.ctrl
                 luaWin.OnReady = onReady;
                 // win returns luaWin, so this sets the same object's fields.
                 win.OnHideCallback = onHide;
-                win.showData = data;
             }
+            win.showData = data;
             // Throws on every failed show, including on reuse.
             if (!luaWin.Show(sortOrder))
             {
@@ -167,8 +165,8 @@ namespace sw.ui.ctrl
                 var panel = win.GetNowPanel();
                 if (panel != null)
                 {
-                    // isCloaking goes straight to SetActive, so true shows the panel.
-                    panel.SetActive(isCloaking);
+                    // Cloaking hides the panel; uncloaking shows it again.
+                    panel.SetActive(!isCloaking);
                 }
             }
         }
