@@ -20,6 +20,7 @@ public class Program
         Startup(persistentPath);
         Protocol(prayType);
         LuaDialog();
+        SubTab();
     }
 
     private static void Startup(string persistentPath)
@@ -92,6 +93,44 @@ public class Program
         {
             Console.WriteLine("Shop: " + e.GetType().FullName + ": " + e.Message);
         }
+    }
+
+    /// <summary>
+    /// A sub-tab as the game's UI code would write one.
+    /// </summary>
+    private class BagTab : SubTabHandle
+    {
+        public override void initData(object data)
+        {
+            Console.WriteLine("initData got: " + (data ?? "null"));
+        }
+
+        public override void onShow()
+        {
+            Console.WriteLine("onShow, data: " + this.data + ", view: " + m_view.name);
+        }
+
+        public override void onHide()
+        {
+            Console.WriteLine("onHide, view: " + m_view.name);
+        }
+
+        public override void updateData(object data = null)
+        {
+        }
+    }
+
+    private static void SubTab()
+    {
+        Console.WriteLine("== 4. Sub-tab lifecycle through ISubController");
+        GameObject view = new GameObject("BagTabView");
+        ISubController tab = new BagTab();
+        tab.data = "tab data";
+        tab.OnInit(view);
+        Console.WriteLine("stored view: " + ((BagTab)tab).m_view.name);
+        tab.OnFirstShow(view);
+        tab.OnTabShow(view);
+        tab.OnClose(view);
     }
 
     private static byte[] Encode(object message)
