@@ -21,6 +21,7 @@ public class Program
         Protocol(prayType);
         LuaDialog();
         SubTab();
+        Spin();
     }
 
     private static void Startup(string persistentPath)
@@ -131,6 +132,35 @@ public class Program
         tab.OnFirstShow(view);
         tab.OnTabShow(view);
         tab.OnClose(view);
+    }
+
+    private static void Spin()
+    {
+        Console.WriteLine("== 5. Spin a model with a horizontal mouse drag");
+        GameObject model = new GameObject("model");
+        RoleSpinWithMouse spin = model.AddComponent<RoleSpinWithMouse>();
+        model.SendMessage("Start");
+        // x, went down, held, went up: one row a frame
+        float[,] frames = { { 100, 1, 1, 0 }, { 110, 0, 1, 0 }, { 120, 0, 1, 0 }, { 120, 0, 0, 1 } };
+        for (int i = 0; i < frames.GetLength(0); i++)
+        {
+            Input.mousePosition = new Vector3(frames[i, 0], 0, 0);
+            Input.leftButtonDown = frames[i, 1] == 1;
+            Input.leftButtonHeld = frames[i, 2] == 1;
+            Input.leftButtonUp = frames[i, 3] == 1;
+            if (spin.enabled)
+            {
+                model.SendMessage("Update");
+            }
+        }
+        Console.WriteLine("yaw after dragging from x=100 to x=120: " + Yaw(model.transform.localRotation) + "°");
+        spin.RevertRotation();
+        Console.WriteLine("yaw after RevertRotation: " + Yaw(model.transform.localRotation) + "°");
+    }
+
+    private static double Yaw(Quaternion rotation)
+    {
+        return Math.Round(2 * Math.Atan2(rotation.y, rotation.w) * 180 / Math.PI, 3);
     }
 
     private static byte[] Encode(object message)

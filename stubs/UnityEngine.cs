@@ -22,6 +22,16 @@ namespace UnityEngine
         {
             return gameObject.GetComponent<T>();
         }
+
+        public Transform transform
+        {
+            get { return gameObject.transform; }
+        }
+    }
+
+    public class Transform : Component
+    {
+        public Quaternion localRotation = Quaternion.identity;
     }
 
     public class Behaviour : Component
@@ -39,9 +49,12 @@ namespace UnityEngine
 
         public bool activeSelf { get; private set; } = true;
 
+        public readonly Transform transform;
+
         public GameObject(string name)
         {
             this.name = name;
+            transform = AddComponent<Transform>();
         }
 
         public void SetActive(bool value)
@@ -106,6 +119,89 @@ namespace UnityEngine
             this.x = x;
             this.y = y;
             this.z = z;
+        }
+
+        public static Vector3 operator -(Vector3 a, Vector3 b)
+        {
+            return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+        }
+    }
+
+    public struct Quaternion
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public Quaternion(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public static Quaternion identity
+        {
+            get { return new Quaternion(0, 0, 0, 1); }
+        }
+
+        /// <summary>
+        /// Rotation by z degrees about the z axis, then x about the x axis, then y about the y axis.
+        /// </summary>
+        public static Quaternion Euler(float x, float y, float z)
+        {
+            return AxisAngle(0, 1, 0, y) * AxisAngle(1, 0, 0, x) * AxisAngle(0, 0, 1, z);
+        }
+
+        private static Quaternion AxisAngle(float ax, float ay, float az, float degrees)
+        {
+            double half = degrees * Math.PI / 360.0;
+            float sin = (float)Math.Sin(half);
+            return new Quaternion(ax * sin, ay * sin, az * sin, (float)Math.Cos(half));
+        }
+
+        /// <summary>
+        /// The rotation b followed by a.
+        /// </summary>
+        public static Quaternion operator *(Quaternion a, Quaternion b)
+        {
+            return new Quaternion(
+                a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
+                a.w * b.y - a.x * b.z + a.y * b.w + a.z * b.x,
+                a.w * b.z + a.x * b.y - a.y * b.x + a.z * b.w,
+                a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
+        }
+    }
+
+    /// <summary>
+    /// Mouse state that the host sets for each frame.
+    /// </summary>
+    public static class Input
+    {
+        public static Vector3 mousePosition;
+
+        /// <summary>
+        /// Whether the left button went down, is held, or went up in this frame.
+        /// </summary>
+        public static bool leftButtonDown;
+        public static bool leftButtonHeld;
+        public static bool leftButtonUp;
+
+        public static bool GetMouseButtonDown(int button)
+        {
+            return button == 0 && leftButtonDown;
+        }
+
+        public static bool GetMouseButton(int button)
+        {
+            return button == 0 && leftButtonHeld;
+        }
+
+        public static bool GetMouseButtonUp(int button)
+        {
+            return button == 0 && leftButtonUp;
         }
     }
 
