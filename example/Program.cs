@@ -22,6 +22,7 @@ public class Program
         LuaDialog();
         SubTab();
         Spin();
+        Click();
     }
 
     private static void Startup(string persistentPath)
@@ -161,6 +162,21 @@ public class Program
     private static double Yaw(Quaternion rotation)
     {
         return Math.Round(2 * Math.Atan2(rotation.y, rotation.w) * 180 / Math.PI, 3);
+    }
+
+    private static void Click()
+    {
+        Console.WriteLine("== 6. Test panel: a click on its trigger");
+        GameObject panelObject = new GameObject("testPanel");
+        UIEventTrigger trigger = panelObject.AddComponent<UIEventTrigger>();
+        testPanel panel = panelObject.AddComponent<testPanel>();
+        panel.evt = trigger;
+        panelObject.SendMessage("Start");
+        EventDelegate.Callback handler = trigger.onClick[0].callback;
+        Console.WriteLine("onClick holds " + handler.Method.DeclaringType.Name + "." + handler.Method.Name
+            + " of this panel: " + (handler.Target == panel));
+        panelObject.SendMessage("OnClick");
+        Console.WriteLine("clicked: the trigger ran testClick through onClick");
     }
 
     private static byte[] Encode(object message)
