@@ -27,7 +27,7 @@ namespace Tools
         /// </summary>
         public static string ReadFileText(string path, bool flag)
         {
-            if (!File.Exists(path))
+            if (!IsFileExists(path))
             {
                 return null;
             }
