@@ -29,17 +29,18 @@ public class RoleSpinWithMouse : MonoBehaviour
     {
         isStart = true;
         mTrans = transform;
-        baseRotation = transform.localRotation;
+        baseRotation = (target != null ? target : mTrans).localRotation;
     }
 
     public void RevertRotation()
     {
-        // Before Start, baseRotation is not captured, so the call is ignored.
+        // Before Start, baseRotation is not captured, so the call is ignored. Like a drag, it turns
+        // target, or this transform when target is null.
         if (isStart == false)
         {
             return;
         }
-        transform.localRotation = baseRotation;
+        (target != null ? target : mTrans).localRotation = baseRotation;
     }
 
     /// <summary>

@@ -51,14 +51,17 @@ public class RoleSpinWithMouseTests
     }
 
     [Fact]
-    public void WithATargetTheTargetTurnsAndTheObjectDoesNot()
+    public void WithATargetTheTargetTurnsAndRevertsAndTheObjectDoesNot()
     {
         GameObject other = new GameObject("other");
+        other.transform.localRotation = Quaternion.Euler(0, 30, 0);
         spin.target = other.transform;
         model.SendMessage("Start");
         Drag(100, 140);
-        Assert.Equal(-20, Yaw(other.transform), 3);
+        Assert.Equal(10, Yaw(other.transform), 3);
         Assert.Equal(0, Yaw(model.transform), 5);
+        spin.RevertRotation();
+        Assert.Equal(30, Yaw(other.transform), 3);
     }
 
     [Fact]
