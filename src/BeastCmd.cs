@@ -24,8 +24,8 @@ namespace ProtoCmd
 		/// Starts at 4 so a new instance is already tagged; DefaultValue(4) lets protobuf-net skip
 		/// writing it when unchanged.
 		/// </summary>
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -41,12 +41,12 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)120U;
+		private uint _byParam = SUBTYPE;
 		/// <summary>
 		/// Field numbers 1 to 3 form the common header shared by every command here; renumbering
 		/// breaks decoding against the other side.
 		/// </summary>
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(120L)]
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -113,8 +113,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 119;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -127,8 +127,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)119U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(119L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -199,8 +199,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 117;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -213,8 +213,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)117U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(117L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -262,8 +262,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 114;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -276,8 +276,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)114U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(114L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

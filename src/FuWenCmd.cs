@@ -14,8 +14,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 111;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -28,8 +28,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)111U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(111L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -88,8 +88,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 110;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -102,8 +102,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)110U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(110L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -159,8 +159,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 109;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -173,8 +173,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)109U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(109L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -254,8 +254,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 108;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -268,8 +268,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)108U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(108L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
@@ -318,8 +318,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 106;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -332,8 +332,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)106U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(106L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -32,13 +32,13 @@ namespace ProtoCmd {
     /// holds 76. The reader then gets 76 back from its own initializer. If the initializer and
     /// DefaultValue ever differ, a decoded message ends up with the wrong command.
     /// </summary>
-    private uint _byCmd = 76;
+    private uint _byCmd = TYPE;
     /// <summary>
     /// This field starts at SUBTYPE and pairs with the DefaultValue of 174 on byParam. An unchanged
     /// value is therefore never written, and the receiver restores it from this initializer. Keep
     /// the constant, this initializer and the attribute identical.
     /// </summary>
-    private uint _byParam = 174;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     /// <summary>
@@ -69,14 +69,14 @@ namespace ProtoCmd {
     /// encode as the single byte 0x4C if it were written.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)174)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -142,8 +142,8 @@ namespace ProtoCmd {
     /// items leaves the old ones in front of the new.
     /// </summary>
     private readonly scg::List<mergeConsumeRankData> _data = new scg::List<mergeConsumeRankData>();
-    private uint _byCmd = 76;
-    private uint _byParam = 172;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -162,14 +162,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)172)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -232,8 +232,8 @@ namespace ProtoCmd {
     private uint _curPoint;
     private uint _size;
     private readonly scg::List<BizLingYuanPointRewardStatus> _data = new scg::List<BizLingYuanPointRewardStatus>();
-    private uint _byCmd = 76;
-    private uint _byParam = 170;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -252,14 +252,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)170)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -312,8 +312,8 @@ namespace ProtoCmd {
     private bizActivityCommon _bizCommon;
     private uint _size;
     private readonly scg::List<bizLingYuanPointCfgData> _data = new scg::List<bizLingYuanPointCfgData>();
-    private uint _byCmd = 76;
-    private uint _byParam = 169;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -332,14 +332,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)169)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -387,8 +387,8 @@ namespace ProtoCmd {
     private uint _dwTimestamp;
 
     private uint _curPoint;
-    private uint _byCmd = 76;
-    private uint _byParam = 164;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -407,14 +407,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)164)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -455,8 +455,8 @@ namespace ProtoCmd {
 
     private uint _size;
     private readonly scg::List<BizChargePointRewardItem> _data = new scg::List<BizChargePointRewardItem>();
-    private uint _byCmd = 76;
-    private uint _byParam = 163;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -475,14 +475,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)163)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -528,8 +528,8 @@ namespace ProtoCmd {
     private bizActivityCommon _bizCommon;
     private uint _size;
     private readonly scg::List<bizChargePointCfgData> _data = new scg::List<bizChargePointCfgData>();
-    private uint _byCmd = 76;
-    private uint _byParam = 162;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -548,14 +548,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)162)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -603,8 +603,8 @@ namespace ProtoCmd {
     private uint _dwTimestamp;
 
     private readonly scg::List<uint> _globalBuyNum = new scg::List<uint>();
-    private uint _byCmd = 76;
-    private uint _byParam = 159;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -623,14 +623,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)159)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -671,8 +671,8 @@ namespace ProtoCmd {
     private readonly scg::List<uint> _buyNum = new scg::List<uint>();
     private uint _size;
     private readonly scg::List<uint> _data = new scg::List<uint>();
-    private uint _byCmd = 76;
-    private uint _byParam = 158;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -691,14 +691,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)158)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }
@@ -761,8 +761,8 @@ namespace ProtoCmd {
     private readonly scg::List<bizGroupPurchaseBuyItem> _buyData = new scg::List<bizGroupPurchaseBuyItem>();
     private uint _size;
     private readonly scg::List<bizGroupPurchaseGroupItem> _groupData = new scg::List<bizGroupPurchaseGroupItem>();
-    private uint _byCmd = 76;
-    private uint _byParam = 157;
+    private uint _byCmd = TYPE;
+    private uint _byParam = SUBTYPE;
     private pb::IExtension extensionObject;
 
     public uint cmdVal
@@ -781,14 +781,14 @@ namespace ProtoCmd {
       set { _dwTimestamp = value; }
     }
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)76)]
+    [global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((uint)157)]
+    [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

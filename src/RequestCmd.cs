@@ -20,12 +20,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 177;
+		private uint _byParam = SUBTYPE;
 
 		public c_sBizQianGuaPointGetReward()
 		{
@@ -50,14 +50,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(177)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -92,12 +92,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 173;
+		private uint _byParam = SUBTYPE;
 
 		public c_sMergeConsumeRankMyInfoReq()
 		{
@@ -122,14 +122,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(173)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -158,12 +158,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 171;
+		private uint _byParam = SUBTYPE;
 
 		public c_sBizLingYuanPointGetReward()
 		{
@@ -188,14 +188,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(171)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -231,12 +231,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 168;
+		private uint _byParam = SUBTYPE;
 
 		public c_MergeActivityRechangeGetAward()
 		{
@@ -261,14 +261,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(168)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -307,12 +307,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 167;
+		private uint _byParam = SUBTYPE;
 
 		public s_MergeActivityRechangeDataChange()
 		{
@@ -337,14 +337,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(167)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -405,12 +405,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 166;
+		private uint _byParam = SUBTYPE;
 
 		public s_MergeActivityRechangeCfgData()
 		{
@@ -435,14 +435,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(166)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -504,12 +504,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 165;
+		private uint _byParam = SUBTYPE;
 
 		public c_sBizChargePointExchangeReq()
 		{
@@ -534,14 +534,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(165)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -577,12 +577,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 161;
+		private uint _byParam = SUBTYPE;
 
 		public c_sBizGroupPurchaseGetRewardReq()
 		{
@@ -607,14 +607,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(161)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -650,12 +650,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 160;
+		private uint _byParam = SUBTYPE;
 
 		public c_sBizGroupPurchaseBuyReq()
 		{
@@ -680,14 +680,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(160)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -723,12 +723,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 152;
+		private uint _byParam = SUBTYPE;
 
 		public c_sActivityBizPrayGetRwd()
 		{
@@ -753,14 +753,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(152)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }
@@ -797,12 +797,12 @@ namespace ProtoCmd
 		/// <summary>
 		/// 命令类型
 		/// </summary>
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		
 		/// <summary>
 		/// 命令子类型
 		/// </summary>
-		private uint _byParam = 151;
+		private uint _byParam = SUBTYPE;
 
 		public c_sActivityBizPrayChoseGodRwd()
 		{
@@ -827,14 +827,14 @@ namespace ProtoCmd
 		}
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
             set { _byCmd = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(151)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }

@@ -12,8 +12,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 113;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -30,8 +30,8 @@ namespace ProtoCmd
 		/// Initialised to 113 so a new request already carries SUBTYPE; the default also keeps it
 		/// off the wire unless changed.
 		/// </summary>
-		private uint _byParam = (uint)113U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(113L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

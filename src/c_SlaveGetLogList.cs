@@ -17,12 +17,12 @@ namespace ProtoCmd
 		  /// Starts equal to TYPE so a new instance is already routed correctly; changing one
 		  /// without the other misroutes the message.
 		  /// </summary>
-		  private uint _byCmd = (uint)79;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
 		  }
-		  private uint _byParam = (uint)2;
+		  private uint _byParam = SUBTYPE;
 		  /// <summary>
 		  /// This accessor and byParam below read and write the same field, so a write through
 		  /// either is seen by both.
@@ -42,14 +42,14 @@ namespace ProtoCmd
     /// is usually left off the wire and the reader falls back to 79.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)79)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)2)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

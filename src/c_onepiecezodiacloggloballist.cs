@@ -13,9 +13,9 @@ namespace ProtoCmd
 	{
 		private IExtension extensionObject;
 
-		private uint _byCmd = 106u;
+		private uint _byCmd = TYPE;
 
-		private uint _byParam = 174u;
+		private uint _byParam = SUBTYPE;
 
 		private uint _dwTimestamp;
 
@@ -66,7 +66,7 @@ namespace ProtoCmd
 		/// Because the default equals the initializer, an unchanged command may be omitted from the
 		/// wire and still read back as 106.
 		/// </summary>
-		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(106u)]
+		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get
@@ -79,7 +79,7 @@ namespace ProtoCmd
 			}
 		}
 
-		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(174u)]
+		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get

@@ -13,9 +13,9 @@ namespace ProtoCmd
 	{
 		private IExtension extensionObject;
 
-		private uint _byCmd = 106u;
+		private uint _byCmd = TYPE;
 
-		private uint _byParam = 173u;
+		private uint _byParam = SUBTYPE;
 
 		private uint _dwTimestamp;
 
@@ -62,7 +62,7 @@ namespace ProtoCmd
 			}
 		}
 
-		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(106u)]
+		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get
@@ -79,7 +79,7 @@ namespace ProtoCmd
 		/// The subcommand 173 is what tells this request apart from the shared-list request 174
 		/// under the same command; the two must not collide.
 		/// </summary>
-		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(173u)]
+		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get

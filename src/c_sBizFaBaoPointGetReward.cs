@@ -16,12 +16,12 @@ namespace ProtoCmd
         public const byte SUBTYPE = 186;
 		private uint _dwTimestamp;
 		private uint _id;
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// The subcommand 186 does not fit in a sbyte but does fit in the byte constant. The field
 		/// is uint, so no truncation occurs here.
 		/// </summary>
-		private uint _byParam = 186;
+		private uint _byParam = SUBTYPE;
 		public c_sBizFaBaoPointGetReward() {
 		}
 		
@@ -45,7 +45,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -57,7 +57,7 @@ namespace ProtoCmd
 		/// recover it.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(186L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

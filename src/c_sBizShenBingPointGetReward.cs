@@ -16,12 +16,12 @@ namespace ProtoCmd
         public const byte SUBTYPE = 183;
 		private uint _dwTimestamp;
 		private uint _id;
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// This must match SUBTYPE and the DefaultValue of 183. The decoder fills an omitted field
 		/// 2 from this initializer.
 		/// </summary>
-		private uint _byParam = 183;
+		private uint _byParam = SUBTYPE;
 		public c_sBizShenBingPointGetReward() {
 		}
 		
@@ -45,7 +45,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -57,7 +57,7 @@ namespace ProtoCmd
 		/// initializer would silently change the decoded subcommand.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(183L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

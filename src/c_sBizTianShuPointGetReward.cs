@@ -16,12 +16,12 @@ namespace ProtoCmd
         public const byte SUBTYPE = 180;
 		private uint _dwTimestamp;
 		private uint _id;
-		private uint _byCmd = 76;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// Keep this equal to SUBTYPE and to the DefaultValue of 180. An omitted field 2 decodes to
 		/// this initializer.
 		/// </summary>
-		private uint _byParam = 180;
+		private uint _byParam = SUBTYPE;
 		public c_sBizTianShuPointGetReward() {
 		}
 		
@@ -45,7 +45,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(76L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -56,7 +56,7 @@ namespace ProtoCmd
 		/// The default of 180 means the subcommand is left off the wire when unchanged.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(180L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

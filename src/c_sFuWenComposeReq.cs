@@ -44,9 +44,9 @@ namespace ProtoCmd
         /// Equal to the DefaultValue, so it is left off the wire. The receiver must assume 4 when
         /// it is missing.
         /// </summary>
-        private uint _byCmd = (uint)4;
+        private uint _byCmd = TYPE;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(4L)]
+        [global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
@@ -56,9 +56,9 @@ namespace ProtoCmd
         /// <summary>
         /// Sub-code 107 must agree with SUBTYPE and with the DefaultValue attribute.
         /// </summary>
-        private uint _byParam = (uint)107;
+        private uint _byParam = SUBTYPE;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(107L)]
+        [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }

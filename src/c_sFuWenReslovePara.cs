@@ -45,9 +45,9 @@ namespace ProtoCmd
         /// Equal to its DefaultValue, so protobuf-net does not write it. Readers must default it to
         /// 4.
         /// </summary>
-        private uint _byCmd = (uint)4;
+        private uint _byCmd = TYPE;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(4L)]
+        [global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
@@ -58,9 +58,9 @@ namespace ProtoCmd
         /// Sub-code 103 is the only thing that tells this message apart from the sub-code 118
         /// message on the wire.
         /// </summary>
-        private uint _byParam = (uint)103;
+        private uint _byParam = SUBTYPE;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(103L)]
+        [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }

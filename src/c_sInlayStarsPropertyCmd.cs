@@ -45,9 +45,9 @@ namespace ProtoCmd
         /// Because the value equals its DefaultValue, protobuf-net skips it when serializing. The
         /// reader must supply 4 when the field is absent.
         /// </summary>
-        private uint _byCmd = (uint)4;
+        private uint _byCmd = TYPE;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(4L)]
+        [global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
@@ -58,9 +58,9 @@ namespace ProtoCmd
         /// The field starts at 115 to match SUBTYPE. Both it and the DefaultValue attribute must
         /// change together.
         /// </summary>
-        private uint _byParam = (uint)115;
+        private uint _byParam = SUBTYPE;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(115L)]
+        [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }

@@ -43,9 +43,9 @@ namespace ProtoCmd
         /// <summary>
         /// Equal to its DefaultValue, so it is omitted from the wire. The reader assumes 4.
         /// </summary>
-        private uint _byCmd = (uint)4;
+        private uint _byCmd = TYPE;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(4L)]
+        [global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
@@ -55,9 +55,9 @@ namespace ProtoCmd
         /// <summary>
         /// Sub-code 101 must stay in step with SUBTYPE and the DefaultValue attribute.
         /// </summary>
-        private uint _byParam = (uint)101;
+        private uint _byParam = SUBTYPE;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(101L)]
+        [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }

@@ -46,9 +46,9 @@ namespace ProtoCmd
         /// A value equal to the DefaultValue of 4 is left off the wire, and the receiver has to
         /// default it back to 4.
         /// </summary>
-        private uint _byCmd = (uint)4;
+        private uint _byCmd = TYPE;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(4L)]
+        [global::System.ComponentModel.DefaultValue((uint)TYPE)]
         public uint byCmd
         {
             get { return _byCmd; }
@@ -59,9 +59,9 @@ namespace ProtoCmd
         /// Changing this from 116 without also changing SUBTYPE and DefaultValue would send a
         /// different sub-code.
         /// </summary>
-        private uint _byParam = (uint)116;
+        private uint _byParam = SUBTYPE;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(116L)]
+        [global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
         public uint byParam
         {
             get { return _byParam; }

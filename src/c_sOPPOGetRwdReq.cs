@@ -21,16 +21,16 @@ namespace ProtoCmd
 		/// These defaults must track TYPE, SUBTYPE and DefaultValue. byCmd and byParam equal to 67
 		/// and 55 are not written, because they match their defaults.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 55;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(55L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -20,16 +20,16 @@ namespace ProtoCmd
 		/// These must equal TYPE, SUBTYPE and DefaultValue for omitted header fields to decode
 		/// correctly.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 43;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(43L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

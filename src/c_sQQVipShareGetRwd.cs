@@ -20,16 +20,16 @@ namespace ProtoCmd
 		/// Keep equal to TYPE, SUBTYPE and DefaultValue. A default-equal header is omitted and
 		/// relies on the peer's matching default.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 46;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(46L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -13,9 +13,9 @@ namespace ProtoCmd
 	{
 		private IExtension extensionObject;
 
-		private uint _byCmd = 107u;
+		private uint _byCmd = TYPE;
 
-		private uint _byParam = 4u;
+		private uint _byParam = SUBTYPE;
 
 		private uint _dwTimestamp;
 
@@ -69,7 +69,7 @@ namespace ProtoCmd
 		/// The default equals the initializer, so an unchanged command may be left out of the
 		/// encoding and is still read back as 107.
 		/// </summary>
-		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(107u)]
+		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get
@@ -82,7 +82,7 @@ namespace ProtoCmd
 			}
 		}
 
-		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(4u)]
+		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get

@@ -14,9 +14,9 @@ namespace ProtoCmd
 	{
 		private IExtension extensionObject;
 
-		private uint _byCmd = 107u;
+		private uint _byCmd = TYPE;
 
-		private uint _byParam = 6u;
+		private uint _byParam = SUBTYPE;
 
 		private uint _dwTimestamp;
 
@@ -70,7 +70,7 @@ namespace ProtoCmd
 		/// Because the DefaultValue matches the initializer, protobuf-net can omit an unchanged
 		/// field from the wire, and a reader that sees no field falls back to 107.
 		/// </summary>
-		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(107u)]
+		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get
@@ -83,7 +83,7 @@ namespace ProtoCmd
 			}
 		}
 
-		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(6u)]
+		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get

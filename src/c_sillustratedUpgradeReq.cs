@@ -21,16 +21,16 @@ namespace ProtoCmd
 		/// The initialisers must track TYPE, SUBTYPE and DefaultValue so that omitted headers
 		/// decode as 67 and 38.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 38;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(38L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

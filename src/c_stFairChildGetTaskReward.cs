@@ -12,7 +12,7 @@ namespace ProtoCmd
 		  /// Request under main command 77, sub-command 18, carrying one type value.
 		  /// </summary>
 		  public c_stFairChildGetTaskReward() {}
-		  private uint _byCmd = (uint)77;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -20,7 +20,7 @@ namespace ProtoCmd
 		  /// <summary>
 		  /// Kept equal to SUBTYPE 18 and the DefaultValue on byParam.
 		  /// </summary>
-		  private uint _byParam = (uint)18;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -35,14 +35,14 @@ namespace ProtoCmd
     /// 77 matches the default, so it is usually not written and assumed on read.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)77)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)18)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

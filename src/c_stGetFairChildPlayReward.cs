@@ -13,7 +13,7 @@ public const byte SUBTYPE = 13;
 		  /// Request under main command 77, sub-command 13, with a child ID and a playAgain value.
 		  /// </summary>
 		  public c_stGetFairChildPlayReward() {}
-		  private uint _byCmd = (uint)77;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -21,7 +21,7 @@ public const byte SUBTYPE = 13;
 		  /// <summary>
 		  /// Must match SUBTYPE 13; paramVal and byParam share this field.
 		  /// </summary>
-		  private uint _byParam = (uint)13;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -36,14 +36,14 @@ public const byte SUBTYPE = 13;
     /// 77 equals the default, so it is usually left off the wire.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)77)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)13)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

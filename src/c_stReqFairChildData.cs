@@ -15,12 +15,12 @@ namespace ProtoCmd
         public const byte TYPE = 77;
         public const byte SUBTYPE = 1;
 		private uint _dwTimestamp;
-		private uint _byCmd = 77;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// This must equal SUBTYPE and the DefaultValue of 1. Otherwise a decoded message with
 		/// field 2 omitted would get the wrong subcommand.
 		/// </summary>
-		private uint _byParam = 1;
+		private uint _byParam = SUBTYPE;
 		public c_stReqFairChildData() {
 		}
 		
@@ -44,7 +44,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -52,7 +52,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(1L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

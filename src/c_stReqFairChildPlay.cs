@@ -21,8 +21,8 @@ namespace ProtoCmd
 		/// cmdVal and byCmd share this field, so setting either one changes what is serialized as
 		/// field 1.
 		/// </summary>
-		private uint _byCmd = 77;
-		private uint _byParam = 10;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 		public c_stReqFairChildPlay() {
 		}
 		
@@ -51,7 +51,7 @@ namespace ProtoCmd
 		/// The initializer and the attribute must change together.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -59,7 +59,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(10L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

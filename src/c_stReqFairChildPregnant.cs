@@ -15,12 +15,12 @@ namespace ProtoCmd
         public const byte TYPE = 77;
         public const byte SUBTYPE = 8;
 		private uint _dwTimestamp;
-		private uint _byCmd = 77;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// The initializer supplies 8 when field 2 is absent. Field 2 is absent whenever it was
 		/// sent as the default 8.
 		/// </summary>
-		private uint _byParam = 8;
+		private uint _byParam = SUBTYPE;
 		public c_stReqFairChildPregnant() {
 		}
 		
@@ -48,7 +48,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -56,7 +56,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(8L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

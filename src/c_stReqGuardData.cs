@@ -12,7 +12,7 @@ namespace ProtoCmd
 		  /// Request under main command 78, sub-command 1; it sends only the header fields.
 		  /// </summary>
 		  public c_stReqGuardData() {}
-		  private uint _byCmd = (uint)78;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -20,7 +20,7 @@ namespace ProtoCmd
 		  /// <summary>
 		  /// Must match SUBTYPE; changing it alone routes the request as another sub-command.
 		  /// </summary>
-		  private uint _byParam = (uint)1;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -35,14 +35,14 @@ namespace ProtoCmd
     /// Since 78 is the default, the field is usually not written and the reader assumes 78.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)78)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)1)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

@@ -12,7 +12,7 @@ namespace ProtoCmd
 		  /// Request under main command 78, sub-command 3; the reply class here uses sub-command 4.
 		  /// </summary>
 		  public c_stReqRollOver() {}
-		  private uint _byCmd = (uint)78;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -20,7 +20,7 @@ namespace ProtoCmd
 		  /// <summary>
 		  /// Must match SUBTYPE 3 and the DefaultValue on byParam.
 		  /// </summary>
-		  private uint _byParam = (uint)3;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -35,14 +35,14 @@ namespace ProtoCmd
     /// Header fields 1 to 3 keep the same numbers in every message so they decode alike.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)78)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)3)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

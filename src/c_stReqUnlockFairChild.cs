@@ -16,12 +16,12 @@ namespace ProtoCmd
         public const byte SUBTYPE = 3;
 		private uint _dwTimestamp;
 		private uint _fairChildId;
-		private uint _byCmd = 77;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// A missing field 2 is filled from this initializer. That only works while it equals the
 		/// DefaultValue of 3.
 		/// </summary>
-		private uint _byParam = 3;
+		private uint _byParam = SUBTYPE;
 		public c_stReqUnlockFairChild() {
 		}
 		
@@ -45,7 +45,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -53,7 +53,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(3L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

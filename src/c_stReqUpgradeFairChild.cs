@@ -20,8 +20,8 @@ namespace ProtoCmd
 		/// autoBuy is a plain uint flag slot. This class does not define any values for it.
 		/// </summary>
 		private uint _autoBuy;
-		private uint _byCmd = 77;
-		private uint _byParam = 5;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 		public c_stReqUpgradeFairChild() {
 		}
 		
@@ -49,7 +49,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -57,7 +57,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(5L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -22,8 +22,8 @@ namespace ProtoCmd
 		/// attributes. If a DefaultValue differs from the peer's schema default, an omitted field
 		/// decodes as a different value.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 52;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
 		/// <summary>
 		/// Both channel strings default to empty. An empty value is omitted on the wire because it
@@ -32,13 +32,13 @@ namespace ProtoCmd
 		private string _channelId = string.Empty;
 		private string _channelName = string.Empty;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(52L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

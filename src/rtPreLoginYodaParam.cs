@@ -22,8 +22,8 @@ namespace ProtoCmd
 		/// protobuf-net omits a member equal to its DefaultValue, so a receiver only sees 67/53 if
 		/// it assumes the same defaults.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 53;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
 		/// <summary>
 		/// Strings start empty rather than null. The getters then never return null unless a caller
@@ -32,13 +32,13 @@ namespace ProtoCmd
 		private string _open_id = string.Empty;
 		private string _access_token = string.Empty;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(53L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -22,21 +22,21 @@ namespace ProtoCmd
     private uint _size;
     private IExtension extensionObject;
 
-    private uint _byCmd = 106u;
+    private uint _byCmd = TYPE;
     public uint cmdVal { get { return _byCmd; } set { _byCmd = value; } }
 
-    private uint _byParam = 74u;
+    private uint _byParam = SUBTYPE;
     public uint paramVal { get { return _byParam; } set { _byParam = value; } }
 
     public uint timestampVal { get { return _dwTimestamp; } set { _dwTimestamp = value; } }
 
-    [ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(106u)]
+    [ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
-    [ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(74u)]
+    [ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

@@ -21,10 +21,10 @@ namespace ProtoCmd
     private uint _size;
     private IExtension extensionObject;
 
-    private uint _byCmd = 106u;
+    private uint _byCmd = TYPE;
     public uint cmdVal { get { return _byCmd; } set { _byCmd = value; } }
 
-    private uint _byParam = 76u;
+    private uint _byParam = SUBTYPE;
     public uint paramVal { get { return _byParam; } set { _byParam = value; } }
 
     public uint timestampVal { get { return _dwTimestamp; } set { _dwTimestamp = value; } }
@@ -33,13 +33,13 @@ namespace ProtoCmd
     /// Field numbers 1-3 are shared by every message here, so a reader can inspect byCmd/byParam
     /// before choosing a concrete type.
     /// </summary>
-    [ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(106u)]
+    [ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
-    [ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(76u)]
+    [ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

@@ -13,9 +13,9 @@ namespace ProtoCmd
 	{
 		private IExtension extensionObject;
 
-		private uint _byCmd = 106u;
+		private uint _byCmd = TYPE;
 
-		private uint _byParam = 171u;
+		private uint _byParam = SUBTYPE;
 
 		private uint _dwTimestamp;
 
@@ -68,7 +68,7 @@ namespace ProtoCmd
 		/// With a default equal to the initializer, the command field may be skipped when unchanged
 		/// and is still read back as 106.
 		/// </summary>
-		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(106u)]
+		[ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get
@@ -81,7 +81,7 @@ namespace ProtoCmd
 			}
 		}
 
-		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(171u)]
+		[ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get

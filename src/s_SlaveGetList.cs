@@ -16,12 +16,12 @@ namespace ProtoCmd
 		  /// <summary>
 		  /// Must stay equal to TYPE; the DefaultValue on byCmd uses the same 79.
 		  /// </summary>
-		  private uint _byCmd = (uint)79;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
 		  }
-		  private uint _byParam = (uint)1;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -37,14 +37,14 @@ namespace ProtoCmd
     /// whatever the class.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)79)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)1)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

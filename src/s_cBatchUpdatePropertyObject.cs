@@ -14,8 +14,8 @@ namespace ProtoCmd
 	{
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 112;
-		private uint _byCmd = (uint)4U;
-		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue(4L)]
+		private uint _byCmd = TYPE;
+		[ProtoMember(1, IsRequired=false, Name="byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -28,8 +28,8 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 
-		private uint _byParam = (uint)112U;
-		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue(112L)]
+		private uint _byParam = SUBTYPE;
+		[ProtoMember(2, IsRequired=false, Name="byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

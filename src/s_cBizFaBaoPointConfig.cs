@@ -33,9 +33,9 @@ namespace ProtoCmd
         set {_dwTimestamp = value;}
       }
       
-			private uint _byCmd = (uint)76;
+			private uint _byCmd = TYPE;
 		  [ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)76)]
+		  [DefaultValue((uint)TYPE)]
     	public uint byCmd
     	{
     	  get { return _byCmd; }
@@ -45,9 +45,9 @@ namespace ProtoCmd
 			/// Because the value equals its DefaultValue, tag 2 is skipped on send and restored on
 			/// read.
 			/// </summary>
-			private uint _byParam = (uint)184;
+			private uint _byParam = SUBTYPE;
 		  [ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)184)]
+		  [DefaultValue((uint)SUBTYPE)]
     	public uint byParam
     	{
     	  get { return _byParam; }

@@ -34,9 +34,9 @@ namespace ProtoCmd
         set {_dwTimestamp = value;}
       }
       
-			private uint _byCmd = (uint)76;
+			private uint _byCmd = TYPE;
 		  [ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)76)]
+		  [DefaultValue((uint)TYPE)]
     	public uint byCmd
     	{
     	  get { return _byCmd; }
@@ -46,9 +46,9 @@ namespace ProtoCmd
 			/// The initial value equals DefaultValue, so a fresh instance sends no tag 2 and
 			/// readers still see 185.
 			/// </summary>
-			private uint _byParam = (uint)185;
+			private uint _byParam = SUBTYPE;
 		  [ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)185)]
+		  [DefaultValue((uint)SUBTYPE)]
     	public uint byParam
     	{
     	  get { return _byParam; }

@@ -33,9 +33,9 @@ namespace ProtoCmd
         set {_dwTimestamp = value;}
       }
       
-			private uint _byCmd = (uint)76;
+			private uint _byCmd = TYPE;
 		  [ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)76)]
+		  [DefaultValue((uint)TYPE)]
     	public uint byCmd
     	{
     	  get { return _byCmd; }
@@ -45,9 +45,9 @@ namespace ProtoCmd
 			/// The initial value equals DefaultValue, so the default subtype is omitted on the wire
 			/// and restored on read.
 			/// </summary>
-			private uint _byParam = (uint)176;
+			private uint _byParam = SUBTYPE;
 		  [ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)176)]
+		  [DefaultValue((uint)SUBTYPE)]
     	public uint byParam
     	{
     	  get { return _byParam; }

@@ -21,9 +21,9 @@ namespace ProtoCmd
 		/// Must equal the DefaultValue of 67; a default value is not written and is restored from
 		/// here.
 		/// </summary>
-		private uint _byCmd = 67;
+		private uint _byCmd = TYPE;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValueAttribute((uint)67)]
+		[global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -38,9 +38,9 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 		
-		private uint _byParam = 56;
+		private uint _byParam = SUBTYPE;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValueAttribute((uint)56)]
+		[global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -38,21 +38,21 @@ namespace ProtoCmd
 			/// <summary>
 			/// The field starts at TYPE so a fresh instance already carries its own command id.
 			/// </summary>
-			private uint _byCmd = (uint)77;
+			private uint _byCmd = TYPE;
 		  /// <summary>
 		  /// With DefaultValue 77, protobuf-net skips writing this field when it equals 77 and a
 		  /// reader fills 77 back in.
 		  /// </summary>
 		  [ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)77)]
+		  [DefaultValue((uint)TYPE)]
     	public uint byCmd
     	{
     	  get { return _byCmd; }
     	  set { _byCmd = value; }
     	}
-			private uint _byParam = (uint)11;
+			private uint _byParam = SUBTYPE;
 		  [ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)11)]
+		  [DefaultValue((uint)SUBTYPE)]
     	public uint byParam
     	{
     	  get { return _byParam; }

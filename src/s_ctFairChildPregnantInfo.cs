@@ -32,9 +32,9 @@ namespace ProtoCmd
         set {_dwTimestamp = value;}
       }
       
-			private uint _byCmd = (uint)77;
+			private uint _byCmd = TYPE;
 		  [ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)77)]
+		  [DefaultValue((uint)TYPE)]
     	public uint byCmd
     	{
     	  get { return _byCmd; }
@@ -44,9 +44,9 @@ namespace ProtoCmd
 			/// The initial value and DefaultValue both equal SUBTYPE, so the default id is never
 			/// written and still decodes back to 9.
 			/// </summary>
-			private uint _byParam = (uint)9;
+			private uint _byParam = SUBTYPE;
 		  [ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = DataFormat.TwosComplement)]
-		  [DefaultValue((uint)9)]
+		  [DefaultValue((uint)SUBTYPE)]
     	public uint byParam
     	{
     	  get { return _byParam; }

@@ -23,8 +23,8 @@ namespace ProtoCmd
 		private uint _openMark;
 		private uint _totalFight;
 		private uint _size;
-		private uint _byCmd = 77;
-		private uint _byParam = 2;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 		/// <summary>
 		/// This list is created once and is readonly. It is never null, and an empty list means no
 		/// field 7 entries were read.
@@ -53,7 +53,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -61,7 +61,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(2L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

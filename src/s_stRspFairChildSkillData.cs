@@ -20,8 +20,8 @@ namespace ProtoCmd
 		/// should not assume the two agree.
 		/// </summary>
 		private uint _size;
-		private uint _byCmd = 77;
-		private uint _byParam = 6;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 		/// <summary>
 		/// The list is readonly and created up front, so data is never null. protobuf-net fills it
 		/// by adding to this same instance. An empty list writes nothing for field 5.
@@ -50,7 +50,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -58,7 +58,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(6L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -16,12 +16,12 @@ namespace ProtoCmd
         public const byte SUBTYPE = 7;
 		private uint _dwTimestamp;
 		private uint _ret;
-		private uint _byCmd = 77;
+		private uint _byCmd = TYPE;
 		/// <summary>
 		/// If this does not equal SUBTYPE, a freshly built instance would report a different
 		/// subcommand than its constant.
 		/// </summary>
-		private uint _byParam = 7;
+		private uint _byParam = SUBTYPE;
 		public s_stRspFairChildUnlockRet() {
 		}
 		
@@ -45,7 +45,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -53,7 +53,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(7L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

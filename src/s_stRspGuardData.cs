@@ -13,7 +13,7 @@ namespace ProtoCmd
 		  /// 1.
 		  /// </summary>
 		  public s_stRspGuardData() {}
-		  private uint _byCmd = (uint)78;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -21,7 +21,7 @@ namespace ProtoCmd
 		  /// <summary>
 		  /// Kept equal to SUBTYPE; DefaultValue on byParam depends on the same 2.
 		  /// </summary>
-		  private uint _byParam = (uint)2;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -33,14 +33,14 @@ namespace ProtoCmd
 		  }
   
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)78)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)2)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

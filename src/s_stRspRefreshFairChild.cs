@@ -21,8 +21,8 @@ namespace ProtoCmd
 		/// </summary>
 		private stFairChildData _fairChildData;
 		private uint _size;
-		private uint _byCmd = 77;
-		private uint _byParam = 4;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 		/// <summary>
 		/// This list is never null. Deserialization appends to this instance and does not replace
 		/// it.
@@ -51,7 +51,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(77L)]
+		[global::System.ComponentModel.DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -59,7 +59,7 @@ namespace ProtoCmd
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(4L)]
+		[global::System.ComponentModel.DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

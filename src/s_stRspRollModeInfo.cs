@@ -13,7 +13,7 @@ namespace ProtoCmd
 		  /// identifiers.
 		  /// </summary>
 		  public s_stRspRollModeInfo() {}
-		  private uint _byCmd = (uint)78;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -22,7 +22,7 @@ namespace ProtoCmd
 		  /// Must match SUBTYPE and the DefaultValue of 5 on byParam, or routing and default
 		  /// elision no longer agree.
 		  /// </summary>
-		  private uint _byParam = (uint)5;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -38,14 +38,14 @@ namespace ProtoCmd
     /// when it is absent.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)78)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)5)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

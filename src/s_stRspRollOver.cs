@@ -12,7 +12,7 @@ namespace ProtoCmd
 		  /// Reply under main command 78, sub-command 4, holding only the result of the roll-over.
 		  /// </summary>
 		  public s_stRspRollOver() {}
-		  private uint _byCmd = (uint)78;
+		  private uint _byCmd = TYPE;
 		  public uint cmdVal {
 		  get { return _byCmd; }
 		  set { _byCmd = value; }
@@ -20,7 +20,7 @@ namespace ProtoCmd
 		  /// <summary>
 		  /// Must stay equal to SUBTYPE; both paramVal and byParam read this field.
 		  /// </summary>
-		  private uint _byParam = (uint)4;
+		  private uint _byParam = SUBTYPE;
 		  public uint paramVal {
 		  get { return _byParam; }
 		  set { _byParam = value; }
@@ -35,14 +35,14 @@ namespace ProtoCmd
     /// Equal to its default, so usually omitted on the wire and restored as 78 on read.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)78)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
     public uint byCmd
     {
       get { return _byCmd; }
       set { _byCmd = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValueAttribute((uint)4)]
+    [global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
     public uint byParam
     {
       get { return _byParam; }

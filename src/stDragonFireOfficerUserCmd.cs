@@ -23,9 +23,9 @@ namespace ProtoCmd
 		/// to its declared default, so 68 is normally left off the wire and the receiver gets it
 		/// back from this initializer.
 		/// </summary>
-		private uint _byCmd = 68;
+		private uint _byCmd = TYPE;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValueAttribute((uint)68)]
+		[global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -40,9 +40,9 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 		
-		private uint _byParam = 5;
+		private uint _byParam = SUBTYPE;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValueAttribute((uint)5)]
+		[global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

@@ -22,9 +22,9 @@ namespace ProtoCmd
 		/// Must match its DefaultValue of 68; when equal it is not written and comes back from
 		/// here.
 		/// </summary>
-		private uint _byCmd = 68;
+		private uint _byCmd = TYPE;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValueAttribute((uint)68)]
+		[global::System.ComponentModel.DefaultValueAttribute((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
@@ -39,9 +39,9 @@ namespace ProtoCmd
 			set { _byCmd = value; }
 		}
 		
-		private uint _byParam = 1;
+		private uint _byParam = SUBTYPE;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValueAttribute((uint)1)]
+		[global::System.ComponentModel.DefaultValueAttribute((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }

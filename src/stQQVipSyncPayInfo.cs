@@ -21,18 +21,18 @@ namespace ProtoCmd
 		/// These defaults must match TYPE, SUBTYPE and the DefaultValue attributes. A mismatch
 		/// changes how omitted header fields decode.
 		/// </summary>
-		private uint _byCmd = 67;
-		private uint _byParam = 51;
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
 
 		private string _openId = string.Empty;
 
-		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(67L)]
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)TYPE)]
 		public uint byCmd
 		{
 			get { return _byCmd; }
 			set { _byCmd = value; }
 		}
-		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(51L)]
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)SUBTYPE)]
 		public uint byParam
 		{
 			get { return _byParam; }
