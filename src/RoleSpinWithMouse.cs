@@ -60,13 +60,13 @@ public class RoleSpinWithMouse : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if ((Input.GetMouseButtonDown(0)))
+        if (Input.GetMouseButtonDown(0))
         {
             StartPosition = Input.mousePosition;
             previousPosition = Input.mousePosition;
             mouseDown = true;
         }
-        if ((Input.GetMouseButtonUp(0)))
+        if (Input.GetMouseButtonUp(0))
         {
             mouseDown = false;
 
@@ -78,7 +78,7 @@ public class RoleSpinWithMouse : MonoBehaviour
             }
         }
 
-        if ((mouseDown && Input.GetMouseButton(0)))
+        if (mouseDown && Input.GetMouseButton(0))
         {
             offset = Input.mousePosition - previousPosition;
             previousPosition = Input.mousePosition;

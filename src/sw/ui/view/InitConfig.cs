@@ -345,7 +345,7 @@ namespace sw.ui.view
                     key = itemArr[0];
                     // Only the exact text "true" gives true; anything else, "True" included, gives
                     // false. Unknown keys are ignored.
-                    value = itemArr[1].Trim() == "true" ? true : false;
+                    value = itemArr[1].Trim() == "true";
 
 
                     switch (key)
