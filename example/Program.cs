@@ -1,5 +1,5 @@
 // Plays the engine's part: creates the GameObjects, calls Start and Update as the engine does,
-// and runs each job of the code in src/.
+// and runs what each script in src/ does.
 // Usage: dotnet run --project example -- [persistentDataPath] [prayType]
 using System;
 using System.IO;

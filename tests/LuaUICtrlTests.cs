@@ -9,17 +9,17 @@ public class LuaUICtrlTests
     [Fact]
     public void ShowPassesTheDataToOnCreateAndHideRunsTheCallbackThenLuaOnHide()
     {
-        IUIController ctrl = new LuaUICtrl("job.Job");
+        IUIController ctrl = new LuaUICtrl("role.Role");
         ShowDialogData data = new ShowDialogData("payload");
         ctrl.Show(data);
-        Assert.Same(data, LuaUtil.CallMethod("JobCtrl", "Seen")[0]);
+        Assert.Same(data, LuaUtil.CallMethod("RoleCtrl", "Seen")[0]);
         Assert.True(ctrl.win.GetNowPanel().activeSelf);
 
         object hiddenWhenCallbackRan = "not run";
-        ctrl.OnHideCallback = c => hiddenWhenCallbackRan = LuaUtil.CallMethod("JobCtrl", "Seen")[1];
+        ctrl.OnHideCallback = c => hiddenWhenCallbackRan = LuaUtil.CallMethod("RoleCtrl", "Seen")[1];
         ctrl.Hide();
         Assert.Null(hiddenWhenCallbackRan);
-        Assert.Same(ctrl.win, LuaUtil.CallMethod("JobCtrl", "Seen")[1]);
+        Assert.Same(ctrl.win, LuaUtil.CallMethod("RoleCtrl", "Seen")[1]);
         Assert.False(ctrl.win.GetNowPanel().activeSelf);
     }
 

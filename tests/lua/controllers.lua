@@ -1,8 +1,8 @@
 -- Lua controllers the LuaUICtrl tests open.
-JobCtrl = {}
-function JobCtrl.OnCreate(showData) JobCtrl.created = showData end
-function JobCtrl.OnHide(win) JobCtrl.hidden = win end
-function JobCtrl.Seen() return JobCtrl.created, JobCtrl.hidden end
+RoleCtrl = {}
+function RoleCtrl.OnCreate(showData) RoleCtrl.created = showData end
+function RoleCtrl.OnHide(win) RoleCtrl.hidden = win end
+function RoleCtrl.Seen() return RoleCtrl.created, RoleCtrl.hidden end
 
 LockedCtrl = {}
 function LockedCtrl.CanOpen() return false end
