@@ -21,7 +21,7 @@ namespace ProtoCmd
 		public const byte TYPE = 4;
 		public const byte SUBTYPE = 120;
 		/// <summary>
-		/// Starts at 4 so a new instance is already tagged; DefaultValue(4) lets protobuf-net skip
+		/// Starts at TYPE so a new instance is already tagged; the DefaultValue lets protobuf-net skip
 		/// writing it when unchanged.
 		/// </summary>
 		private uint _byCmd = TYPE;

@@ -18,7 +18,7 @@ namespace ProtoCmd
 		public const byte SUBTYPE = 52;
 
 		/// <summary>
-		/// Must stay equal to TYPE and SUBTYPE and to the DefaultValue(67L) and DefaultValue(52L)
+		/// Must stay equal to TYPE and SUBTYPE and to the DefaultValue
 		/// attributes. If a DefaultValue differs from the peer's schema default, an omitted field
 		/// decodes as a different value.
 		/// </summary>
